@@ -7,7 +7,7 @@ namespace IGRA
     {
         static void Main(string[] args)
         {
-            long T = Convert.ToInt32(Console.ReadLine());
+            int T = Convert.ToInt32(Console.ReadLine());
 
             int[] m = new int[T];
             int[] n = new int[T];
@@ -18,7 +18,7 @@ namespace IGRA
             {
                 // Labels start at 2 so a placed piece is never confused with an uncovered 1 or an
                 // empty 0.
-                int culour = 0, colour = 2;
+                int uncovered = 0, colour = 2;
 
                 strnm[t] = Console.ReadLine();
                 m[t] = Convert.ToInt32(strnm[t].Split(' ')[0]); n[t] = Convert.ToInt32(strnm[t].Split(' ')[1]);
@@ -53,9 +53,9 @@ namespace IGRA
                 // Any 1 left is a cell no piece covered.
                 for (int i = 0; i < m[t]; i++)
                     for (int j = 0; j < n[t]; j++)
-                        if (k[i, j] == 1) culour++;
+                        if (k[i, j] == 1) uncovered++;
 
-                if (culour > 0) Console.WriteLine(-1);
+                if (uncovered > 0) Console.WriteLine(-1);
                 else
                 {
                     for (int i = 0; i < m[t]; i++)
